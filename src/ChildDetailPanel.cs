@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.Customization;
 using Ice.Lib.ExtendedProps;
 using Ice.Core;
 using Ice;

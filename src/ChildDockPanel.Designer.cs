@@ -6,8 +6,6 @@ namespace Erp.UI.App.DynAttrClassEntry
     using Ice.Lib.Framework;
     using Infragistics.Win.UltraWinDock;
     using System.Windows.Forms;
-    using Ice.Lib.Customization;
-    using Ice.Lib.Controls;
 
     public class ChildDockPanel : Ice.Lib.Framework.EpiDockManagerPanel
     {

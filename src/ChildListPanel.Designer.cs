@@ -4,8 +4,6 @@ namespace Erp.UI.App.DynAttrClassEntry
     using System.Drawing;
     using Ice.Lib.Framework;
     using System.Windows.Forms;
-    using Ice.Lib.Customization;
-    using Ice.Lib.Controls;
 
     public class ChildListPanel : Ice.Lib.Framework.EpiBasePanel
     {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Ice.Lib;
 using Ice.Lib.Framework;
-using Ice.Lib.ExceptionManager;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -16,8 +15,6 @@ using System.Data;
 using Ice.Lib.Searches;
 using Epicor.Utilities;
 //Add using statements for the Adapter and DataSet for the businness process
-using Erp.Adapters.DynAttrClass;
-using Erp.Contracts.BO.DynAttrClass;
 
 namespace Erp.UI.App.DynAttrClassEntry
 {

@@ -1,0 +1,36 @@
+// Stand-in for the Infragistics.Win control library's shared types (appearances and enums).
+// Layout and look properties that the designer sets are plain properties here.
+using System.Drawing;
+
+namespace Infragistics.Win
+{
+    public enum DefaultableBoolean { Default, True, False }
+    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
+    public enum UIElementBorderStyle { Default, None, Dotted, Etched, Rounded1, Rounded4, Solid }
+
+    /// <summary>Look of a control or tool: colours and an image index.</summary>
+    public class Appearance
+    {
+        public object Image { get; set; }
+        public Color ForeColorDisabled { get; set; }
+        public Color BackColor { get; set; }
+        public Color ForeColor { get; set; }
+        public string TextHAlignAsString { get; set; }
+        public string TextVAlignAsString { get; set; }
+    }
+}
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public enum NumericType { Integer, Double, Decimal }
+}
+
+namespace Infragistics.Win.UltraWinMaskedEdit
+{
+    public enum AutoFillDate { None, Year, MonthAndYear }
+}
+
+namespace Infragistics.Win.UltraWinTabs
+{
+    public enum TabStyle { Default, CustomOverlapped, VisualStudio2005 }
+}
