@@ -53,11 +53,13 @@ namespace Ice.Lib.Searches
     /// <summary>Lists the rows found; OK returns the chosen ones, Cancel none.</summary>
     public static class SearchDialog
     {
+        /// <summary>When set, chooses the rows instead of showing the dialog (tests).</summary>
+        public static Func<DataTable, DataRow[]> Answer;
+
         public static DataRow[] Show(DataTable found)
         {
+            if (Answer != null) return Answer(found);
             string[] lines = found.Rows.Cast<DataRow>().Select(r => string.Join(" - ", r.ItemArray)).ToArray();
-            if (EpiMessageBox.Answer != null)
-                return EpiMessageBox.Answer("Search\n" + string.Join("\n", lines)) == DialogResult.OK ? found.Rows.Cast<DataRow>().ToArray() : new DataRow[0];
             using (var form = new Form { Text = "Search", Width = 400, Height = 300, StartPosition = FormStartPosition.CenterParent })
             {
                 var list = new ListBox { Dock = DockStyle.Fill, SelectionMode = SelectionMode.MultiExtended };

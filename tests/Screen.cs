@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Erp.UI.App.DynAttrClassEntry;
 using Ice.Lib.Framework;
+using Ice.Lib.Searches;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -19,6 +21,9 @@ namespace Tests
         public readonly List<string> Prompts = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
 
+        /// <summary>The class IDs the search dialog chooses; all when null.</summary>
+        public string[] Chosen;
+
         public Screen()
         {
             EpiMessageBox.Answer = text =>
@@ -26,6 +31,7 @@ namespace Tests
                 Prompts.Add(text);
                 return Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
             };
+            SearchDialog.Answer = found => found.Rows.Cast<DataRow>().Where(r => Chosen == null || Chosen.Contains(r["AttrClassID"])).ToArray();
             Form = (DynAttrClassForm)new Ice.Lib.App.Launch().ShowForm(new Ice.Core.Session());
             Trans = Get<Transaction>(Form, "trans");
         }
@@ -37,12 +43,44 @@ namespace Tests
 
         public MainPanel Main { get { return Get<MainPanel>(Form, "mainPanel1"); } }
 
+        public DataTable Classes { get { return Trans.DynAttrClassView.dataView.Table; } }
+
+        public DataRow Class { get { return Trans.DynAttrClassView.CurrentDataRow; } }
+
+        public DataRow Attribute { get { return Trans.DynAttrClassDtlView.CurrentDataRow; } }
+
+        /// <summary>Adds a class with that ID and saves it, answering Yes to the save prompt.</summary>
+        public void SaveClass(string id, string description)
+        {
+            Assert.True(Trans.GetNew());
+            Class["AttrClassID"] = id;
+            Class["Description"] = description;
+            Answers.Enqueue(DialogResult.Yes);
+            Assert.True(Trans.Update());
+        }
+
+        /// <summary>Opens or adds a class by ID as the key field does.</summary>
+        public bool OpenClass(string id)
+        {
+            Main.detailPanel1.txtKeyField.Text = id;
+            return Trans.ValidateKeyField(Main.detailPanel1.txtKeyField);
+        }
+
+        /// <summary>Adds an attribute of that type to the current class.</summary>
+        public void AddAttribute(string id, string dataType)
+        {
+            Assert.True(Trans.GetNewDynAttrClassDtl());
+            Attribute["AttributeID"] = id;
+            Attribute["FieldDataType"] = dataType;
+        }
+
         public void Dispose()
         {
             Answers.Clear();
             Answers.Enqueue(DialogResult.No);
             Form.Dispose();
             EpiMessageBox.Answer = null;
+            SearchDialog.Answer = null;
         }
     }
 }
