@@ -37,7 +37,7 @@ namespace Ice.Lib.Framework
                     tree.AfterSelect += (s, e) => { if (!Refreshing) SelectNode(tree, e.Node); };
                     break;
                 case EpiUltraComboPlus nav:
-                    nav.SelectionChangeCommitted += (s, e) => view.MoveRow(nav.SelectedIndex);
+                    nav.SelectedIndexChanged += (s, e) => { if (!Refreshing) view.MoveRow(nav.SelectedIndex); };
                     break;
                 case EpiButton button:
                     button.Click += (s, e) => trans.ButtonClick(button.EpiBinding);
@@ -45,7 +45,7 @@ namespace Ice.Lib.Framework
                 case EpiUltraCombo combo:
                     if (view.dataView.Table.Columns.Contains(column))
                         combo.Items.AddRange(Convert.ToString(view.dataView.Table.Columns[column].ExtendedProperties["ValueList"]).Split(new[] { '~' }, StringSplitOptions.RemoveEmptyEntries));
-                    combo.SelectionChangeCommitted += (s, e) => Commit(root);
+                    combo.SelectedIndexChanged += (s, e) => Commit(root);
                     break;
                 case CheckBox check:
                     check.CheckedChanged += (s, e) => Commit(root);

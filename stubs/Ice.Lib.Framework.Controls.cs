@@ -89,7 +89,8 @@ namespace Ice.Lib.Framework
     /// <summary>Numeric box honouring its mask: "-" allows a sign, each "n" a digit, "." decimals.</summary>
     public class EpiNumericEditor : TextBox, ISupportInitialize, IEpiBound
     {
-        private string maskInput = "-nnnnnnnnnnnnnnn";
+        private string accepted = "";
+        private bool showing;
 
         public string EpiGuid { get; set; }
         public Appearance Appearance { get; set; }
@@ -100,8 +101,7 @@ namespace Ice.Lib.Framework
         public bool Nullable { get; set; }
         public char PromptChar { get; set; }
         public Infragistics.Win.UltraWinEditors.NumericType NumericType { get; set; }
-
-        public string MaskInput { get { return maskInput; } set { maskInput = value; } }
+        public string MaskInput { get; set; } = "-nnnnnnnnnnnnnnn";
 
         public void ApplyMaskFormat(string mask) { MaskInput = mask; }
         public void BeginInit() { }
@@ -109,37 +109,37 @@ namespace Ice.Lib.Framework
 
         private int Digits(bool decimals)
         {
-            string[] parts = maskInput.Split('.');
+            string[] parts = MaskInput.Split('.');
             return decimals ? (parts.Length > 1 ? parts[1].Count(c => c == 'n') : 0) : parts[0].Count(c => c == 'n');
         }
 
-        private bool Fits(string text)
+        /// <summary>Text the user types that does not fit the mask is not taken.</summary>
+        protected override void OnTextChanged(EventArgs e)
         {
-            string pattern = "^" + (maskInput.StartsWith("-") ? "-?" : "") + "\\d{0," + Digits(false) + "}"
+            string pattern = "^" + (MaskInput.StartsWith("-") ? "-?" : "") + "\\d{0," + Digits(false) + "}"
                 + (Digits(true) > 0 ? "(\\.\\d{0," + Digits(true) + "})?" : "") + "$";
-            return Regex.IsMatch(text.Replace(",", ""), pattern);
+            if (!showing && !Regex.IsMatch(Text.Replace(",", ""), pattern))
+            {
+                Text = accepted;
+                return;
+            }
+            accepted = Text;
+            base.OnTextChanged(e);
         }
 
-        protected override void OnKeyPress(KeyPressEventArgs e)
-        {
-            string text = Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, e.KeyChar.ToString());
-            if (!char.IsControl(e.KeyChar) && !Fits(text)) e.Handled = true;
-            base.OnKeyPress(e);
-        }
-
-        /// <summary>The number shown, or null when the box is blank or does not fit the mask.</summary>
+        /// <summary>The number shown, or null when the box is blank.</summary>
         public object Value
         {
             get
             {
                 decimal number;
-                string text = Text.Replace(",", "").Trim();
-                if (!Fits(text) || !decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number)) return null;
-                return number;
+                return decimal.TryParse(Text.Replace(",", ""), NumberStyles.Number, CultureInfo.InvariantCulture, out number) ? (object)number : null;
             }
             set
             {
-                Text = value == null || value is DBNull ? "" : Convert.ToDecimal(value).ToString("0." + new string('#', Digits(true)), CultureInfo.InvariantCulture);
+                showing = true;
+                Text = value == null || value is DBNull ? "" : Convert.ToDecimal(value).ToString("0.############", CultureInfo.InvariantCulture);
+                showing = false;
             }
         }
     }

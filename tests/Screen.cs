@@ -59,6 +59,39 @@ namespace Tests
             Assert.True(Trans.Update());
         }
 
+        /// <summary>The menu or toolbar item of a tool, as the user sees it.</summary>
+        public ToolStripItem Tool(string key)
+        {
+            IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : new ToolStripItem[0]));
+            return AllControls(Form).OfType<ToolStrip>().SelectMany(s => Items(s.Items))
+                .First(i => (i.Tag as Infragistics.Win.UltraWinToolbars.ToolBase)?.Key == key);
+        }
+
+        /// <summary>Clicks a tool; a tool on the New menu is clicked after the menu opens.</summary>
+        public void Click(string key)
+        {
+            ToolStripItem item = Tool(key);
+            if (item.OwnerItem is ToolStripDropDownItem menu) menu.ShowDropDown();
+            item.PerformClick();
+            if (item.OwnerItem is ToolStripDropDownItem open) open.HideDropDown();
+        }
+
+        public static IEnumerable<Control> AllControls(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+        }
+
+        /// <summary>Types into a control and leaves it for the next one, as a user does.</summary>
+        public void Type(Control control, string text, Control next)
+        {
+            control.Focus();
+            control.Text = text;
+            next.Focus();
+        }
+
+        public string Sheet { get { return FormFunctions.GetActiveSheetKey(Main); } }
+
         /// <summary>Opens or adds a class by ID as the key field does.</summary>
         public bool OpenClass(string id)
         {

@@ -1,0 +1,214 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Erp.UI.App.DynAttrClassEntry;
+using Ice.Lib.Framework;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The jobs done in the fields, grids, tree and combos as a user does them.</summary>
+    public class ControlTests
+    {
+        private static void Press(Control control, Keys key)
+        {
+            control.Focus();
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        [Fact]
+        public void TheKeyFieldOpensAStoredIDAndAddsAnUnknownOneAfterYes()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.Trans.ClearDataSets();
+                screen.Main.ActivateSheet("detail");
+                DetailPanel detail = screen.Main.detailPanel1;
+                Control tree = Screen.Get<EpiTreeViewPanel>(screen.Form, "epiTreeViewPanel1").EpiTreeView;
+                screen.Type(detail.txtKeyField, "COLOR", tree);
+                Assert.Equal("Colour", detail.txtDescription.Text);
+                screen.Type(detail.txtDescription, "Colours", detail.txtKeyField);
+                Assert.Equal("Colours", screen.Class["Description"]);
+                screen.Click("SaveTool");
+                screen.Answers.Enqueue(DialogResult.Yes);
+                screen.Type(detail.txtKeyField, "NEW", detail.txtDescription);
+                Assert.Equal("Record not found. Add a new one?", screen.Prompts.Last());
+                Assert.Equal("NEW", screen.Class["AttrClassID"]);
+                Assert.Equal("A", screen.Class["RowMod"]);
+                Assert.Equal("COLOR", screen.Classes.Rows[0]["AttrClassID"]);
+            }
+        }
+
+        [Fact]
+        public void TheKeyFieldOfASavedClassDoesNotWriteIntoIt()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.Main.ActivateSheet("detail");
+                DetailPanel detail = screen.Main.detailPanel1;
+                screen.Answers.Enqueue(DialogResult.No);
+                screen.Type(detail.txtKeyField, "SIZE", detail.txtDescription);
+                Assert.Equal("COLOR", detail.txtKeyField.Text);
+                Assert.Equal("COLOR", screen.Class["AttrClassID"]);
+                Assert.Equal(1, screen.Classes.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ChoosingDateDisablesTheOtherTypesFieldsAndSetsTheDateFormat()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.Click("EpiAddNewNewDynAttrClassDtl");
+                ChildDetailPanel panel = screen.Main.childDockPanel1.childDetailPanel1;
+                screen.Type(Screen.Get<Control>(panel, "txtAttributeID"), "MADE", panel.cboDataType);
+                panel.cboDataType.SelectedItem = "Date";
+                Assert.Equal("Date", screen.Attribute["FieldDataType"]);
+                Assert.Equal("{date}", Screen.Get<Control>(panel, "txtFormat").Text);
+                Assert.True(panel.dtInitialDate.Enabled);
+                Assert.False(panel.decInitialDecimal.Enabled);
+                Assert.False(panel.txtCharacter.Enabled);
+            }
+        }
+
+        [Fact]
+        public void AnInvalidFormatIsRefusedAndTheOldValueShown()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.AddAttribute("SHADE", "Character");
+                ChildDetailPanel panel = screen.Main.childDockPanel1.childDetailPanel1;
+                Control format = Screen.Get<Control>(panel, "txtFormat");
+                screen.Type(format, "x(8)", Screen.Get<Control>(panel, "txtDesc"));
+                screen.Type(format, "eight", Screen.Get<Control>(panel, "txtDesc"));
+                Assert.Equal("x(8)", screen.Attribute["FieldFormat"]);
+                Assert.Equal("x(8)", format.Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("Decimal", "->>>,>>9.99", "-nnn,nnn.nn", 0)]
+        [InlineData("Integer", ">>>9", "nnnn", 0)]
+        [InlineData("Character", "x(12)", null, 12)]
+        [InlineData("Character", "xxXX", null, 4)]
+        public void AFormatMasksTheNumericEditorsOrLimitsTheCharacterBox(string dataType, string format, string mask, int maxLength)
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.AddAttribute("SHADE", dataType);
+                ChildDetailPanel panel = screen.Main.childDockPanel1.childDetailPanel1;
+                screen.Type(Screen.Get<Control>(panel, "txtFormat"), format, Screen.Get<Control>(panel, "txtDesc"));
+                if (mask == null)
+                {
+                    Assert.Equal(maxLength, panel.txtCharacter.MaxLength);
+                    return;
+                }
+                EpiNumericEditor initial = dataType == "Decimal" ? panel.decInitialDecimal : panel.decInitialInteger;
+                Assert.Equal(mask, initial.MaskInput);
+                Assert.Equal(mask, panel.numIncrement.MaskInput);
+                screen.Type(initial, "1234", panel.numIncrement);
+                screen.Type(initial, "1234567", panel.numIncrement);
+                Assert.Equal(1234m, Convert.ToDecimal(screen.Attribute[dataType == "Decimal" ? "InitialDecimal" : "InitialInteger"]));
+            }
+        }
+
+        [Fact]
+        public void MovingTheGridRowWithUnsavedEditsAndCancelKeepsTheRow()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.SaveClass("SIZE", "Size");
+                screen.Main.ActivateSheet("list");
+                EpiUltraGrid grid = screen.Main.listPanel1.GrdList;
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                screen.Class["Description"] = "Sizes";
+                screen.Answers.Enqueue(DialogResult.Cancel);
+                grid.CurrentCell = grid.Rows[0].Cells["Description"];
+                Application.DoEvents();
+                Assert.Equal("Save changes?", screen.Prompts.Last());
+                Assert.Equal("SIZE", screen.Class["AttrClassID"]);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                screen.Answers.Enqueue(DialogResult.Yes);
+                grid.CurrentCell = grid.Rows[0].Cells["Description"];
+                Assert.Equal("COLOR", screen.Class["AttrClassID"]);
+            }
+        }
+
+        [Fact]
+        public void InsertAndDeleteInTheGridGoThroughTheTransaction()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.Main.childDockPanel1.ActivateSheet("childList");
+                EpiUltraGrid grid = screen.Main.childDockPanel1.childListPanel1.grdList;
+                Press(grid, Keys.Insert);
+                Assert.Equal("A", screen.Attribute["RowMod"]);
+                Assert.Equal(1, grid.RowCount);
+                screen.Answers.Enqueue(DialogResult.Yes);
+                Press(grid, Keys.Delete);
+                Assert.Equal("Delete this record?", screen.Prompts.Last());
+                Assert.Equal(0, grid.RowCount);
+                Assert.Equal(1, screen.Classes.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void TheTreeAndTheNavigationComboMoveTheRow()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.SaveClass("SIZE", "Size");
+                screen.Main.ActivateSheet("list");
+                TreeView tree = Screen.Get<EpiTreeViewPanel>(screen.Form, "epiTreeViewPanel1").EpiTreeView;
+                Assert.Equal(new[] { "Colour", "Size" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Equal("COLOR", screen.Class["AttrClassID"]);
+                Assert.Equal("list", screen.Sheet);
+                ComboBox navigation = Screen.Get<ComboBox>(screen.Form, "navControl");
+                navigation.SelectedIndex = 1;
+                Assert.Equal("SIZE", screen.Class["AttrClassID"]);
+            }
+        }
+
+        [Fact]
+        public void TheKeyFieldButtonSearchesAndAddsTheChosenClasses()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.SaveClass("SIZE", "Size");
+                screen.Trans.ClearDataSets();
+                screen.OpenClass("COLOR");
+                screen.Main.ActivateSheet("detail");
+                screen.Chosen = new[] { "SIZE" };
+                screen.Main.detailPanel1.btnKeyField.PerformClick();
+                Assert.Equal(2, screen.Classes.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void TheCalculatorCodePathOpensTheEditorForTheSavedAttribute()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.AddAttribute("SHADE", "Decimal");
+                screen.Answers.Enqueue(DialogResult.Yes);
+                typeof(Transaction).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen.Trans, new object[] { "DynAttrClassDtl.CalculatorButton" });
+                Form editor = Application.OpenForms.Cast<Form>().Single(f => f.Name == "CalculatedFieldEditor");
+                Assert.Contains("COLOR / SHADE", editor.Controls[0].Text);
+                editor.Close();
+            }
+        }
+    }
+}
