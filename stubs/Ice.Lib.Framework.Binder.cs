@@ -108,7 +108,7 @@ namespace Ice.Lib.Framework
                         gridColumn.ReadOnly = StateOf(view, gridColumn.DataPropertyName) != null;
                     if (view.HasRow && view.Row < grid.RowCount && grid.CurrentCell?.RowIndex != view.Row)
                     {
-                        DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                        DataGridViewColumn first = grid.CurrentCell?.OwningColumn ?? grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
                         try { if (first != null) grid.CurrentCell = grid.Rows[view.Row].Cells[first.Index]; } catch (InvalidOperationException) { }
                     }
                     return;

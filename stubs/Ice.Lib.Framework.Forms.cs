@@ -164,6 +164,12 @@ namespace Ice.Lib.Framework
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) oTrans?.Dispose(true);
+            base.Dispose(disposing);
+        }
+
         protected virtual void OnFormLoad() { }
         protected virtual void SetDisplay() { }
         protected virtual void OnFormLoaded() { }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -154,6 +155,11 @@ namespace Tests
                 Assert.Equal("A", screen.Attribute["RowMod"]);
                 Assert.Equal(1, grid.RowCount);
                 screen.Answers.Enqueue(DialogResult.Yes);
+                Press(grid, Keys.Escape);
+                Assert.Equal("Undo changes?", screen.Prompts.Last());
+                Assert.Equal(0, grid.RowCount);
+                Press(grid, Keys.Insert);
+                screen.Answers.Enqueue(DialogResult.Yes);
                 Press(grid, Keys.Delete);
                 Assert.Equal("Delete this record?", screen.Prompts.Last());
                 Assert.Equal(0, grid.RowCount);
@@ -190,9 +196,17 @@ namespace Tests
                 screen.Trans.ClearDataSets();
                 screen.OpenClass("COLOR");
                 screen.Main.ActivateSheet("detail");
-                screen.Chosen = new[] { "SIZE" };
+                var status = Screen.Get<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(screen.Form, "baseStatusBar").Panels["sbpStatus"];
+                string shown = null;
+                Ice.Lib.Searches.SearchDialog.Answer = found =>
+                {
+                    shown = status.Text;
+                    return found.Select("AttrClassID = 'SIZE'");
+                };
                 screen.Main.detailPanel1.btnKeyField.PerformClick();
                 Assert.Equal(2, screen.Classes.Rows.Count);
+                Assert.Equal("retrievingData", shown);
+                Assert.Equal("Ready", status.Text);
             }
         }
 
@@ -208,6 +222,29 @@ namespace Tests
                 Form editor = Application.OpenForms.Cast<Form>().Single(f => f.Name == "CalculatedFieldEditor");
                 Assert.Contains("COLOR / SHADE", editor.Controls[0].Text);
                 editor.Close();
+            }
+        }
+    
+        [Fact]
+        public void FocusingAFieldOfAnotherViewOffersToSaveFirst()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.AddAttribute("SHADE", "Character");
+                screen.Answers.Enqueue(DialogResult.Yes);
+                screen.Trans.Update();
+                screen.Main.ActivateSheet("detail");
+                DetailPanel detail = screen.Main.detailPanel1;
+                screen.Type(detail.txtDescription, "Colours", detail.txtKeyField);
+                Assert.Equal("DynAttrClass", screen.Trans.LastView.ViewName);
+                screen.Main.childDockPanel1.ActivateSheet("childDetail");
+                int prompts = screen.Prompts.Count;
+                screen.Answers.Enqueue(DialogResult.Yes);
+                Screen.Get<Control>(screen.Main.childDockPanel1.childDetailPanel1, "txtDesc").Focus();
+                Assert.Equal(prompts + 1, screen.Prompts.Count);
+                Assert.Equal("DynAttrClassDtl", screen.Trans.LastView.ViewName);
+                Assert.Equal(DataRowState.Unchanged, screen.Class.RowState);
             }
         }
     }
