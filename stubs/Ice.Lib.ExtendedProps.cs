@@ -2,7 +2,6 @@
 // its actions make bindings read-only or disabled until it no longer holds.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using Ice.Lib.Framework;
 
 namespace Ice.Lib.ExtendedProps
@@ -10,11 +9,7 @@ namespace Ice.Lib.ExtendedProps
     public enum RuleCondition { Equals, NotEqual }
     public enum SettingStyle { ReadOnly, Disabled }
 
-    public class RowRuleDelegateArgs
-    {
-        public RowRuleDelegateArgs(DataRow row) { Row = row; }
-        public DataRow Row { get; }
-    }
+    public class RowRuleDelegateArgs { }
 
     public delegate bool RowRuleConditionDelegate2(RowRuleDelegateArgs args);
 
@@ -89,7 +84,7 @@ namespace Ice.Lib.ExtendedProps
 
         private bool Holds(EpiDataView view)
         {
-            if (test != null) return test(new RowRuleDelegateArgs(view.CurrentDataRow));
+            if (test != null) return test(new RowRuleDelegateArgs());
             EpiDataView source = view;
             string name = column;
             int dot = name.IndexOf('.');

@@ -40,13 +40,12 @@ namespace Ice.Lib.Searches
 {
     using Ice.Lib.Framework;
 
-    public enum SearchMode { ShowDialog, AutoSearch }
+    public enum SearchMode { ShowDialog }
     public enum DataSetMode { NewDataSet, RowsDataSet }
 
     public class SearchOptions
     {
-        public SearchOptions(SearchMode mode) { SearchMode = mode; }
-        public SearchMode SearchMode { get; }
+        public SearchOptions(SearchMode mode) { }
         public DataSetMode DataSetMode { get; set; }
     }
 

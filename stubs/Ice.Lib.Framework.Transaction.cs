@@ -12,7 +12,7 @@ namespace Ice.Lib.Framework
 {
     public enum TransactionEvent
     {
-        None, StandBy, AddNewRow, CreateOnReturn, DeleteAddedRow, DeleteExisting, UndoAdd,
+        StandBy, AddNewRow, CreateOnReturn, DeleteAddedRow, DeleteExisting, UndoAdd,
         RefreshData, RefreshComplete, GetList, FormClosing, SaveTool
     }
 
@@ -24,10 +24,9 @@ namespace Ice.Lib.Framework
 
     public class EpiNotifyArgs : EventArgs
     {
-        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType type) { Sender = sender; Row = row; NotifyType = type; }
-        public EpiNotifyArgs(object sender, int row, int column) { Sender = sender; Row = row; Column = column; }
+        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType type) { Row = row; NotifyType = type; }
+        public EpiNotifyArgs(object sender, int row, int column) { Row = row; Column = column; }
         public EpiNotifyArgs(object sender, int row, int column, bool forceNotify) : this(sender, row, column) { }
-        public object Sender { get; }
         public int Row { get; }
         public int Column { get; }
         public EpiTransaction.NotifyType NotifyType { get; }
@@ -35,27 +34,22 @@ namespace Ice.Lib.Framework
 
     public class EpiViewChangingArgs : EventArgs
     {
-        public EpiViewChangingArgs(EpiDataView current, EpiDataView next) { CurrentView = current; NextView = next; }
+        public EpiViewChangingArgs(EpiDataView current) { CurrentView = current; }
         public EpiDataView CurrentView { get; }
-        public EpiDataView NextView { get; }
     }
     public delegate void EpiViewChanging(EpiViewChangingArgs args);
 
     public class EpiRowChangingArgs : EventArgs
     {
-        public EpiRowChangingArgs(EpiDataView view, int currentRow, int proposedRow) { CurrentView = view; CurrentRow = currentRow; ProposedRow = proposedRow; }
+        public EpiRowChangingArgs(EpiDataView view) { CurrentView = view; }
         public EpiDataView CurrentView { get; }
-        public int CurrentRow { get; }
-        public int ProposedRow { get; }
     }
     public delegate void EpiRowChanging(EpiRowChangingArgs args);
 
     public class EpiRowChangedArgs : EventArgs
     {
-        public EpiRowChangedArgs(EpiDataView view, int lastRow, int currentRow) { CurrentView = view; LastRow = lastRow; CurrentRow = currentRow; }
+        public EpiRowChangedArgs(EpiDataView view) { CurrentView = view; }
         public EpiDataView CurrentView { get; }
-        public int LastRow { get; }
-        public int CurrentRow { get; }
     }
     public delegate void EpiRowChanged(EpiRowChangedArgs args);
 
@@ -69,11 +63,10 @@ namespace Ice.Lib.Framework
 
         public DataView dataView;
 
-        public EpiDataView() { Row = -1; }
-
         /// <summary>A view built this way gets an "EpiAddNew" + key tool on the form's New menu.</summary>
-        public EpiDataView(bool addNew, string addNewKey, string addNewText) : this()
+        public EpiDataView(bool addNew, string addNewKey, string addNewText)
         {
+            Row = -1;
             AddNewKey = addNewKey;
             AddNewText = addNewText;
         }
@@ -81,7 +74,7 @@ namespace Ice.Lib.Framework
         internal string AddNewKey { get; }
         internal string AddNewText { get; }
         public string ViewName { get; internal set; }
-        public EpiTransaction Transaction { get; internal set; }
+        internal EpiTransaction Transaction { get; set; }
         public int Row { get; set; }
         public int Column { get; set; }
         public bool HasRow { get { return dataView != null && Row >= 0 && Row < dataView.Count; } }
@@ -116,10 +109,9 @@ namespace Ice.Lib.Framework
         {
             if (index == Row || index < 0 || index >= dataView.Count) return;
             DataRow target = dataView[index].Row;
-            int last = Row;
             try
             {
-                EpiRowChanging?.Invoke(new EpiRowChangingArgs(this, last, index));
+                EpiRowChanging?.Invoke(new EpiRowChangingArgs(this));
             }
             catch (UIException)
             {
@@ -131,7 +123,7 @@ namespace Ice.Lib.Framework
             Notify(new EpiNotifyArgs(this, index, EpiTransaction.NotifyType.Initialize));
             try
             {
-                EpiRowChanged?.Invoke(new EpiRowChangedArgs(this, last, index));
+                EpiRowChanged?.Invoke(new EpiRowChangedArgs(this));
             }
             catch (UIException) { }
         }
@@ -179,7 +171,7 @@ namespace Ice.Lib.Framework
     /// <summary>The screen's logic: its views, prompts, status text and bound controls.</summary>
     public class EpiTransaction
     {
-        public enum NotifyType { Initialize, AddRow, DeleteRow }
+        public enum NotifyType { Initialize, AddRow }
 
         private readonly List<EpiDataView> views = new List<EpiDataView>();
         private readonly Stack<string> status = new Stack<string>();
@@ -197,7 +189,6 @@ namespace Ice.Lib.Framework
         public string Name { get { return GetType().Name; } }
         public EpiBaseAdapter PrimaryAdapter { get; internal set; }
         public EpiDataView LastView { get; set; }
-        public TransactionEvent CurrentEvent { get; private set; }
         public bool DialogReject { get; private set; }
         public UltraStatusPanel StatusPanel { get; set; }
 
@@ -219,7 +210,9 @@ namespace Ice.Lib.Framework
             view.dataView.Table.ColumnChanged += (s, e) => RefreshAll();
         }
 
-        public void SetCurrentEvent(TransactionEvent transactionEvent) { CurrentEvent = transactionEvent; }
+        private TransactionEvent currentEvent;
+
+        public void SetCurrentEvent(TransactionEvent transactionEvent) { currentEvent = transactionEvent; }
 
         public void NotifyAll() { NotifyAll(false); }
 
@@ -241,7 +234,7 @@ namespace Ice.Lib.Framework
             if (next == LastView) return;
             try
             {
-                EpiViewChanging?.Invoke(new EpiViewChangingArgs(LastView, next));
+                EpiViewChanging?.Invoke(new EpiViewChangingArgs(LastView));
                 LastView = next;
             }
             catch (UIException) { }
@@ -257,7 +250,7 @@ namespace Ice.Lib.Framework
         public bool ConfirmUpdate(bool noPrompt)
         {
             DialogReject = false;
-            if (CurrentEvent == TransactionEvent.SaveTool) return true;
+            if (currentEvent == TransactionEvent.SaveTool) return true;
             DialogResult answer = EpiMessageBox.Show(EpiString.GetString("Save changes?"), Name, MessageBoxButtons.YesNoCancel);
             if (answer == DialogResult.Cancel) return false;
             DialogReject = undoAnswered = answer == DialogResult.No;
@@ -267,14 +260,14 @@ namespace Ice.Lib.Framework
         /// <summary>Asks only when an ID that was not found is to be added.</summary>
         public bool ConfirmAddNew(bool noPrompt)
         {
-            return CurrentEvent != TransactionEvent.CreateOnReturn
+            return currentEvent != TransactionEvent.CreateOnReturn
                 || EpiMessageBox.Show(EpiString.GetString("Record not found. Add a new one?"), Name, MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         public bool ConfirmDelete(bool noPrompt)
         {
             bool yes = EpiMessageBox.Show(EpiString.GetString("Delete this record?"), Name, MessageBoxButtons.YesNo) == DialogResult.Yes;
-            undoAnswered = yes && CurrentEvent == TransactionEvent.DeleteAddedRow;
+            undoAnswered = yes && currentEvent == TransactionEvent.DeleteAddedRow;
             return yes;
         }
 

@@ -9,10 +9,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom }
+    public enum DockedLocation { DockedLeft, DockedRight, DockedTop }
     public enum ChildPaneStyle { VerticalSplit, TabGroup }
     public enum Location { Top, Bottom }
-    public enum DockAreaLayoutStyle { Default, FillContainer }
+    public enum DockAreaLayoutStyle { FillContainer }
 
     public class GroupSettings
     {

@@ -4,19 +4,15 @@ using System.Drawing;
 
 namespace Infragistics.Win
 {
-    public enum DefaultableBoolean { Default, True, False }
-    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
-    public enum UIElementBorderStyle { Default, None, Dotted, Etched, Rounded1, Rounded4, Solid }
+    public enum DefaultableBoolean { True, False }
+    public enum AutoCompleteMode { None, Append }
+    public enum UIElementBorderStyle { None, Dotted, Etched, Rounded1, Rounded4, Solid }
 
     /// <summary>Look of a control or tool: colours and an image index.</summary>
     public class Appearance
     {
         public object Image { get; set; }
         public Color ForeColorDisabled { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public string TextHAlignAsString { get; set; }
-        public string TextVAlignAsString { get; set; }
     }
 }
 
@@ -27,10 +23,10 @@ namespace Infragistics.Win.UltraWinEditors
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public enum AutoFillDate { None, Year, MonthAndYear }
+    public enum AutoFillDate { Year }
 }
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabStyle { Default, CustomOverlapped, VisualStudio2005 }
+    public enum TabStyle { CustomOverlapped, VisualStudio2005 }
 }
