@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Ice.Lib.Searches;
 using Infragistics.Win.UltraWinDock;
@@ -142,8 +143,10 @@ namespace Ice.Lib.Framework
             oTrans.RefreshAll();
         }
 
+        /// <summary>Runs a tool after the field being edited has been validated and written.</summary>
         private void ToolClick(string key)
         {
+            if (!ValidateFocused(this)) return;
             switch (key)
             {
                 case "NewTool": OnClickNew(); break;
@@ -162,6 +165,24 @@ namespace Ice.Lib.Framework
                     if (key.StartsWith("EpiAddNew")) OnClickNew(key.Substring("EpiAddNew".Length));
                     break;
             }
+        }
+
+        /// <summary>
+        /// Validates the control being edited as leaving it would, so that its edit is written
+        /// first (Mono leaves ContainerControl.Validate out); false when the control refuses.
+        /// </summary>
+        private static bool ValidateFocused(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child.ContainsFocus && !child.Focused) return ValidateFocused(child);
+                if (!child.Focused) continue;
+                var args = new CancelEventArgs();
+                typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, new object[] { args });
+                if (!args.Cancel) typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, new object[] { EventArgs.Empty });
+                return !args.Cancel;
+            }
+            return true;
         }
 
         protected override void Dispose(bool disposing)

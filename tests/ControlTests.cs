@@ -30,9 +30,11 @@ namespace Tests
                 Control tree = Screen.Get<EpiTreeViewPanel>(screen.Form, "epiTreeViewPanel1").EpiTreeView;
                 screen.Type(detail.txtKeyField, "COLOR", tree);
                 Assert.Equal("Colour", detail.txtDescription.Text);
-                screen.Type(detail.txtDescription, "Colours", detail.txtKeyField);
-                Assert.Equal("Colours", screen.Class["Description"]);
+                detail.txtDescription.Focus();
+                detail.txtDescription.Text = "Colours";
                 screen.Click("SaveTool");
+                Assert.Equal("Colours", screen.Class["Description"]);
+                Assert.Equal(DataRowState.Unchanged, screen.Class.RowState);
                 screen.Answers.Enqueue(DialogResult.Yes);
                 screen.Type(detail.txtKeyField, "NEW", detail.txtDescription);
                 Assert.Equal("Record not found. Add a new one?", screen.Prompts.Last());
