@@ -67,7 +67,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SaveUndoRefreshDeleteAndClearRunFromTheirTools()
+        public void SaveUndoRefreshClearSearchAndDeleteRunFromTheirTools()
         {
             using (var screen = new Screen())
             {
@@ -88,7 +88,8 @@ namespace Tests
                 screen.Click("ClearTool");
                 Assert.False(screen.Trans.DynAttrClassView.HasRow);
                 Assert.Equal("", screen.Main.detailPanel1.txtKeyField.Text);
-                screen.OpenClass("COLOR");
+                screen.Click("PrimarySearchTool");
+                Assert.Equal("COLOR", screen.Class["AttrClassID"]);
                 screen.Answers.Enqueue(DialogResult.Yes);
                 screen.Click("DeleteTool");
                 Assert.Equal(0, screen.Classes.Rows.Count);
