@@ -12,7 +12,7 @@ namespace Ice.Lib.Framework
     internal class EpiBinder
     {
         private readonly EpiTransaction trans;
-        private readonly List<Control> controls = new List<Control>();
+        private readonly List<(Control control, EpiDataView view, string column)> bound = new List<(Control, EpiDataView, string)>();
 
         public EpiBinder(EpiTransaction trans) { this.trans = trans; }
 
@@ -22,11 +22,12 @@ namespace Ice.Lib.Framework
         public void Bind(Control root)
         {
             foreach (Control child in root.Controls) Bind(child);
-            EpiDataView view = ViewOf(root as IEpiBound);
-            if (view == null) return;
-            controls.Add(root);
+            string[] binding = (root as IEpiBound)?.EpiBinding?.Split('.');
+            EpiDataView view;
+            if (binding == null || !trans.EpiDataViews.TryGetValue(binding[0], out view)) return;
+            string column = binding.Length > 1 ? binding[1] : null;
+            bound.Add((root, view, column));
             root.Enter += (s, e) => { if (!Refreshing) trans.ChangeView(view); };
-            string column = ColumnOf(root);
             switch (root)
             {
                 case EpiUltraGrid grid:
@@ -45,27 +46,15 @@ namespace Ice.Lib.Framework
                 case EpiUltraCombo combo:
                     if (view.dataView.Table.Columns.Contains(column))
                         combo.Items.AddRange(Convert.ToString(view.dataView.Table.Columns[column].ExtendedProperties["ValueList"]).Split(new[] { '~' }, StringSplitOptions.RemoveEmptyEntries));
-                    combo.SelectedIndexChanged += (s, e) => Commit(root);
+                    combo.SelectedIndexChanged += (s, e) => Commit(root, view, column);
                     break;
                 case CheckBox check:
-                    check.CheckedChanged += (s, e) => Commit(root);
+                    check.CheckedChanged += (s, e) => Commit(root, view, column);
                     break;
                 default:
-                    root.Validated += (s, e) => Commit(root);
+                    root.Validated += (s, e) => Commit(root, view, column);
                     break;
             }
-        }
-
-        private EpiDataView ViewOf(IEpiBound control)
-        {
-            string name = control?.EpiBinding?.Split('.')[0];
-            return trans.EpiDataViews.Values.FirstOrDefault(v => v.ViewName == name);
-        }
-
-        private static string ColumnOf(Control control)
-        {
-            string[] parts = ((IEpiBound)control).EpiBinding.Split('.');
-            return parts.Length > 1 ? parts[1] : null;
         }
 
         private static bool IsKeyField(Control control)
@@ -88,7 +77,7 @@ namespace Ice.Lib.Framework
             Refreshing = true;
             try
             {
-                foreach (Control control in controls) RefreshControl(control);
+                foreach (var b in bound) RefreshControl(b.control, b.view, b.column);
             }
             finally
             {
@@ -96,10 +85,8 @@ namespace Ice.Lib.Framework
             }
         }
 
-        private void RefreshControl(Control control)
+        private void RefreshControl(Control control, EpiDataView view, string column)
         {
-            EpiDataView view = ViewOf((IEpiBound)control);
-            string column = ColumnOf(control);
             DataRow row = view.CurrentDataRow;
             switch (control)
             {
@@ -159,11 +146,9 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>Writes the user's edit into the current row when it differs; a refused edit shows the old value again.</summary>
-        private void Commit(Control control)
+        private void Commit(Control control, EpiDataView view, string column)
         {
             if (Refreshing) return;
-            EpiDataView view = ViewOf((IEpiBound)control);
-            string column = ColumnOf(control);
             DataRow row = view.CurrentDataRow;
             if (row == null || !row.Table.Columns.Contains(column) || StateOf(view, column) != null) return;
             object value = GetValue(control);

@@ -173,7 +173,7 @@ namespace Ice.Lib.Framework
     {
         public enum NotifyType { Initialize, AddRow }
 
-        private readonly List<EpiDataView> views = new List<EpiDataView>();
+        private readonly Dictionary<string, EpiDataView> views = new Dictionary<string, EpiDataView>();
         private readonly Stack<string> status = new Stack<string>();
         private bool undoAnswered;
         internal readonly EpiBinder Binder;
@@ -192,7 +192,8 @@ namespace Ice.Lib.Framework
         public bool DialogReject { get; private set; }
         public UltraStatusPanel StatusPanel { get; set; }
 
-        public IDictionary<string, EpiDataView> EpiDataViews { get { return views.ToDictionary(v => v.ViewName); } }
+        /// <summary>The registered views by name, in the order they were added.</summary>
+        public IReadOnlyDictionary<string, EpiDataView> EpiDataViews { get { return views; } }
 
         public event EpiViewChanging EpiViewChanging;
 
@@ -205,7 +206,7 @@ namespace Ice.Lib.Framework
         {
             view.ViewName = name;
             view.Transaction = this;
-            views.Add(view);
+            views.Add(name, view);
             if (LastView == null) LastView = view;
             view.dataView.Table.ColumnChanged += (s, e) => RefreshAll();
         }
@@ -223,8 +224,8 @@ namespace Ice.Lib.Framework
         {
             if (Binder.Refreshing) return;
             Settings.Clear();
-            foreach (EpiDataView view in views) view.SyncWithParent();
-            foreach (EpiDataView view in views) view.EvaluateRules(Settings);
+            foreach (EpiDataView view in views.Values) view.SyncWithParent();
+            foreach (EpiDataView view in views.Values) view.EvaluateRules(Settings);
             Binder.RefreshControls();
         }
 
