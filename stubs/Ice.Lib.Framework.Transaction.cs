@@ -101,7 +101,7 @@ namespace Ice.Lib.Framework
             if (args.NotifyType == EpiTransaction.NotifyType.AddRow && Transaction != null) Transaction.LastView = this;
             Row = args.Row;
             Column = args.Column;
-            if (Transaction != null) Transaction.RefreshAll(); else SyncWithParent();
+            Transaction?.RefreshAll();
         }
 
         /// <summary>The user moves the row: EpiRowChanging may keep it, EpiRowChanged follows.</summary>
