@@ -145,7 +145,10 @@ namespace Ice.Lib.Framework
             }
         }
 
-        /// <summary>Writes the user's edit into the current row when it differs; a refused edit shows the old value again.</summary>
+        /// <summary>
+        /// Writes the user's edit into the current row when it differs (the column change refreshes
+        /// the screen); a refused edit shows the old value again.
+        /// </summary>
         private void Commit(Control control, EpiDataView view, string column)
         {
             if (Refreshing) return;
@@ -163,8 +166,8 @@ namespace Ice.Lib.Framework
             {
                 if (row.HasVersion(DataRowVersion.Proposed)) row.CancelEdit();
                 ExceptionBox.Show(e);
+                trans.RefreshAll();
             }
-            trans.RefreshAll();
         }
 
         #region Tree

@@ -158,11 +158,12 @@ namespace Infragistics.Win.UltraWinToolbars
         public event BeforeToolDropdownEventHandler BeforeToolDropdown;
 
         public void BeginInit() { }
-        public void EndInit() { Rebuild(); }
+        public void EndInit() { }
 
         /// <summary>
-        /// Builds the menu bar and one tool strip a docked row into the top dock area, each
-        /// instance taking its caption and state from the tool of the same key.
+        /// Called by the form shell once its tools are all added. Builds the menu bar and one tool
+        /// strip a docked row into the top dock area, each instance taking its caption and state
+        /// from the tool of the same key.
         /// </summary>
         public void Rebuild()
         {
