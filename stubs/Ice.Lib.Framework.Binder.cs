@@ -14,6 +14,9 @@ namespace Ice.Lib.Framework
         private readonly EpiTransaction trans;
         private readonly List<(Control control, EpiDataView view, string column)> bound = new List<(Control, EpiDataView, string)>();
 
+        /// <summary>The view of the tree node that the user chose last; the tree's first view until then.</summary>
+        private EpiDataView treeLevel;
+
         public EpiBinder(EpiTransaction trans) { this.trans = trans; }
 
         public bool Refreshing { get; private set; }
@@ -32,7 +35,7 @@ namespace Ice.Lib.Framework
             {
                 case EpiUltraGrid grid:
                     grid.DataSource = view.dataView;
-                    grid.CurrentCellChanged += (s, e) => { if (!Refreshing && grid.CurrentCell != null) view.MoveRow(grid.CurrentCell.RowIndex); };
+                    grid.UserCellChanged += (s, e) => { if (!Refreshing) view.MoveRow(grid.CurrentCell.RowIndex); };
                     break;
                 case EpiTreeView tree:
                     tree.AfterSelect += (s, e) => { if (!Refreshing) SelectNode(tree, e.Node); };
@@ -95,7 +98,7 @@ namespace Ice.Lib.Framework
                         gridColumn.ReadOnly = StateOf(view, gridColumn.DataPropertyName) != null;
                     if (view.HasRow && view.Row < grid.RowCount && grid.CurrentCell?.RowIndex != view.Row)
                     {
-                        DataGridViewColumn first = grid.CurrentCell?.OwningColumn ?? grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                        DataGridViewColumn first = grid.CurrentCell?.OwningColumn ?? grid.VisibleColumns.FirstOrDefault();
                         try { if (first != null) grid.CurrentCell = grid.Rows[view.Row].Cells[first.Index]; } catch (InvalidOperationException) { }
                     }
                     return;
@@ -205,7 +208,8 @@ namespace Ice.Lib.Framework
                 tree.ExpandAll();
                 nodes = tree.Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).ToList();
             }
-            DataRow current = rows.Select(r => r.view).Distinct().Reverse().Select(v => v.CurrentDataRow).FirstOrDefault(r => r != null);
+            EpiDataView level = treeLevel ?? trans.EpiDataViews[tree.EpiTreeBindings[0].Binding.Split('.')[0]];
+            DataRow current = level.CurrentDataRow ?? level.Parent?.CurrentDataRow;
             tree.SelectedNode = nodes.FirstOrDefault(n => n.Tag == current);
         }
 
@@ -221,7 +225,11 @@ namespace Ice.Lib.Framework
                 if (parentView.CurrentDataRow != chosen.parentRow) return;
             }
             chosen.view.MoveRow(chosen.view.IndexOf(chosen.row));
-            if (chosen.view.CurrentDataRow == chosen.row) tree.RaiseNodeChanged(chosen.view);
+            if (chosen.view.CurrentDataRow == chosen.row)
+            {
+                treeLevel = chosen.view;
+                tree.RaiseNodeChanged(chosen.view);
+            }
             trans.RefreshAll();
         }
 

@@ -226,7 +226,7 @@ namespace Ice.Lib.Framework
 
         public void FocusFirstVisibleColumn()
         {
-            DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            DataGridViewColumn first = VisibleColumns.FirstOrDefault();
             if (first != null && CurrentRow != null) CurrentCell = CurrentRow.Cells[first.Index];
         }
     }

@@ -169,12 +169,14 @@ namespace Ice.Lib.Framework
 
         /// <summary>
         /// Validates the control being edited as leaving it would, so that its edit is written
-        /// first (Mono leaves ContainerControl.Validate out); false when the control refuses.
+        /// first (Mono leaves ContainerControl.Validate out); a grid ends its cell edit. False when
+        /// the control refuses.
         /// </summary>
         private static bool ValidateFocused(Control parent)
         {
             foreach (Control child in parent.Controls)
             {
+                if (child is DataGridView grid && grid.ContainsFocus) return grid.EndEdit();
                 if (child.ContainsFocus && !child.Focused) return ValidateFocused(child);
                 if (!child.Focused) continue;
                 var args = new CancelEventArgs();
@@ -183,6 +185,23 @@ namespace Ice.Lib.Framework
                 return !args.Cancel;
             }
             return true;
+        }
+
+        /// <summary>
+        /// When the window is activated again (after a dialog), the focus goes back to the
+        /// innermost active control: Mono would select the outermost one, which hands the focus
+        /// to the first control of its sheet.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_ACTIVATE = 0x0006;
+            if (m.Msg == WM_ACTIVATE && m.WParam != IntPtr.Zero)
+            {
+                Control active = ActiveControl;
+                while (active is ContainerControl inner && inner.ActiveControl != null) active = inner.ActiveControl;
+                if (active != null && active.CanFocus) ActiveControl = active;
+            }
+            base.WndProc(ref m);
         }
 
         protected override void Dispose(bool disposing)

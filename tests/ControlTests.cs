@@ -12,10 +12,22 @@ namespace Tests
     /// <summary>The jobs done in the fields, grids, tree and combos as a user does them.</summary>
     public class ControlTests
     {
+        /// <summary>Presses a key as the message loop hands it on: dialog keys first, then the control's own handling.</summary>
         private static void Press(Control control, Keys key)
         {
             control.Focus();
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+            Message message = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!control.PreProcessMessage(ref message))
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
+        }
+
+        /// <summary>Types into the current cell of a grid as a user does, then presses a key.</summary>
+        private static void TypeInCell(EpiUltraGrid grid, string text, Keys key)
+        {
+            grid.Focus();
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Press(grid.EditingControl, key);
         }
 
         [Fact]
@@ -134,14 +146,74 @@ namespace Tests
                 Assert.Equal(1, grid.CurrentCell.RowIndex);
                 screen.Class["Description"] = "Sizes";
                 screen.Answers.Enqueue(DialogResult.Cancel);
-                grid.CurrentCell = grid.Rows[0].Cells["Description"];
-                Application.DoEvents();
+                Press(grid, Keys.Up);
                 Assert.Equal("Save changes?", screen.Prompts.Last());
                 Assert.Equal("SIZE", screen.Class["AttrClassID"]);
                 Assert.Equal(1, grid.CurrentCell.RowIndex);
                 screen.Answers.Enqueue(DialogResult.Yes);
-                grid.CurrentCell = grid.Rows[0].Cells["Description"];
+                Press(grid, Keys.Up);
                 Assert.Equal("COLOR", screen.Class["AttrClassID"]);
+            }
+        }
+
+        [Fact]
+        public void TabAfterACellEditWritesItAndMovesToTheNextCellWithTheKeysStillInTheGrid()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.SaveAttribute("SHADE", "ComboBox");
+                screen.Click("EpiAddNewNewDynAttrClassDtlListVal");
+                EpiUltraGrid grid = screen.Main.childDockPanel1.childDetailPanel1.grdDynAttrClassDtlListVal;
+                int prompts = screen.Prompts.Count;
+                TypeInCell(grid, "RED", Keys.Tab);
+                Assert.Equal(prompts, screen.Prompts.Count);
+                Assert.Equal("RED", screen.Trans.EpiDataViews["DynAttrClassDtlListVal"].CurrentDataRow["Code"]);
+                Assert.Equal("Description", grid.CurrentCell.OwningColumn.DataPropertyName);
+                Assert.Equal(0, grid.CurrentCell.RowIndex);
+                Assert.True(grid.ContainsFocus);
+                screen.Answers.Enqueue(DialogResult.Yes);
+                Press(grid, Keys.Escape);
+                Assert.Equal("Undo changes?", screen.Prompts.Last());
+                Assert.Equal(0, grid.RowCount);
+            }
+        }
+
+        [Fact]
+        public void SaveDuringACellEditStoresTheTypedTextAndLeavesNothingPending()
+        {
+            using (var screen = new Screen())
+            {
+                screen.Main.ActivateSheet("list");
+                EpiUltraGrid grid = screen.Main.listPanel1.GrdList;
+                Press(grid, Keys.Insert);
+                TypeInCell(grid, "SIZE", Keys.Tab);
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Size";
+                screen.Click("SaveTool");
+                Assert.Equal("", screen.Class["RowMod"]);
+                Assert.False(screen.Classes.DataSet.HasChanges());
+                screen.Trans.ClearDataSets();
+                screen.OpenClass("SIZE");
+                Assert.Equal("Size", screen.Class["Description"]);
+            }
+        }
+
+        [Fact]
+        public void DeletingTheCurrentClassOnTheListSheetAsksOnlyToDelete()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.SaveClass("SIZE", "Size");
+                screen.Main.ActivateSheet("list");
+                screen.Main.listPanel1.GrdList.Focus();
+                int prompts = screen.Prompts.Count;
+                screen.Answers.Enqueue(DialogResult.Yes);
+                screen.Click("DeleteTool");
+                Assert.Equal(new[] { "Delete this record?" }, screen.Prompts.Skip(prompts).ToArray());
+                Assert.Equal("COLOR", screen.Class["AttrClassID"]);
+                Assert.Equal(1, screen.Classes.Rows.Count);
             }
         }
 
@@ -179,12 +251,30 @@ namespace Tests
                 screen.Main.ActivateSheet("list");
                 TreeView tree = Screen.Get<EpiTreeViewPanel>(screen.Form, "epiTreeViewPanel1").EpiTreeView;
                 Assert.Equal(new[] { "Colour", "Size" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
-                tree.SelectedNode = tree.Nodes[0];
+                Press(tree, Keys.Home);
                 Assert.Equal("COLOR", screen.Class["AttrClassID"]);
                 Assert.Equal("list", screen.Sheet);
                 ComboBox navigation = Screen.Get<ComboBox>(screen.Form, "navControl");
                 navigation.SelectedIndex = 1;
                 Assert.Equal("SIZE", screen.Class["AttrClassID"]);
+            }
+        }
+
+        [Fact]
+        public void TheTreeKeepsTheChosenNodeAndChoosingAnAttributeBringsAttributeDetailForward()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("COLOR", "Colour");
+                screen.SaveAttribute("SHADE", "Character");
+                screen.Main.ActivateSheet("detail");
+                TreeView tree = Screen.Get<EpiTreeViewPanel>(screen.Form, "epiTreeViewPanel1").EpiTreeView;
+                Press(tree, Keys.Home);
+                Assert.Equal("Colour", tree.SelectedNode.Text);
+                Assert.Equal("detail", screen.Sheet);
+                Press(tree, Keys.Down);
+                Assert.Equal("SHADE", tree.SelectedNode.Text);
+                Assert.Equal("childDetail", screen.Sheet);
             }
         }
 
@@ -233,9 +323,7 @@ namespace Tests
             using (var screen = new Screen())
             {
                 screen.SaveClass("COLOR", "Colour");
-                screen.AddAttribute("SHADE", "Character");
-                screen.Answers.Enqueue(DialogResult.Yes);
-                screen.Trans.Update();
+                screen.SaveAttribute("SHADE", "Character");
                 screen.Main.ActivateSheet("detail");
                 DetailPanel detail = screen.Main.detailPanel1;
                 screen.Type(detail.txtDescription, "Colours", detail.txtKeyField);

@@ -107,6 +107,14 @@ namespace Tests
             Attribute["FieldDataType"] = dataType;
         }
 
+        /// <summary>Adds an attribute of that type to the current class and saves it.</summary>
+        public void SaveAttribute(string id, string dataType)
+        {
+            AddAttribute(id, dataType);
+            Answers.Enqueue(DialogResult.Yes);
+            Assert.True(Trans.Update());
+        }
+
         public void Dispose()
         {
             Answers.Clear();

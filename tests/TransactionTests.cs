@@ -142,9 +142,7 @@ namespace Tests
             using (var screen = new Screen())
             {
                 screen.SaveClass("COLOR", "Colour");
-                screen.AddAttribute("SHADE", "Character");
-                screen.Answers.Enqueue(DialogResult.Yes);
-                screen.Trans.Update();
+                screen.SaveAttribute("SHADE", "Character");
                 screen.Trans.LastView = screen.Trans.DynAttrClassView;
                 screen.Answers.Enqueue(DialogResult.Yes);
                 screen.Trans.Delete();
