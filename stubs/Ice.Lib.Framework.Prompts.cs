@@ -20,9 +20,18 @@ namespace Ice.Lib.Framework
 
         public static DialogResult Show(string text) { return Show(text, "", MessageBoxButtons.OK); }
 
+        /// <summary>
+        /// Shows the prompt, then gives the focus back to the control that had it (with no window
+        /// manager nothing else does).
+        /// </summary>
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
         {
-            return Answer != null ? Answer(text) : MessageBox.Show(text, caption, buttons);
+            if (Answer != null) return Answer(text);
+            Control focused = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus);
+            while (focused != null && !focused.Focused) focused = focused.Controls.Cast<Control>().FirstOrDefault(c => c.ContainsFocus);
+            DialogResult answer = MessageBox.Show(text, caption, buttons);
+            if (focused != null && focused.CanFocus) focused.Focus();
+            return answer;
         }
     }
 
