@@ -113,14 +113,16 @@ namespace Ice.Lib.Framework
             return decimals ? (parts.Length > 1 ? parts[1].Count(c => c == 'n') : 0) : parts[0].Count(c => c == 'n');
         }
 
-        /// <summary>Text the user types that does not fit the mask is not taken.</summary>
+        /// <summary>Text the user types that does not fit the mask is not taken; the caret stays where it was.</summary>
         protected override void OnTextChanged(EventArgs e)
         {
             string pattern = "^" + (MaskInput.StartsWith("-") ? "-?" : "") + "\\d{0," + Digits(false) + "}"
                 + (Digits(true) > 0 ? "(\\.\\d{0," + Digits(true) + "})?" : "") + "$";
             if (!showing && !Regex.IsMatch(Text.Replace(",", ""), pattern))
             {
+                int caret = SelectionStart - Text.Length + accepted.Length;
                 Text = accepted;
+                SelectionStart = Math.Max(0, caret);
                 return;
             }
             accepted = Text;

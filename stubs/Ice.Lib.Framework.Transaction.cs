@@ -2,6 +2,7 @@
 // filtering, notification, row rules, the confirm prompts and status text.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -201,7 +202,10 @@ namespace Ice.Lib.Framework
 
         public virtual void Dispose(bool disposing) { }
 
-        /// <summary>Names and registers a view; the first one added is the LastView.</summary>
+        /// <summary>
+        /// Names and registers a view; the first one added is the LastView. When the view's last row
+        /// is deleted, its current row moves up one.
+        /// </summary>
         public void Add(string name, EpiDataView view)
         {
             view.ViewName = name;
@@ -209,6 +213,10 @@ namespace Ice.Lib.Framework
             views.Add(name, view);
             if (LastView == null) LastView = view;
             view.dataView.Table.ColumnChanged += (s, e) => RefreshAll();
+            view.dataView.ListChanged += (s, e) =>
+            {
+                if (e.ListChangedType == ListChangedType.ItemDeleted && view.Row >= view.dataView.Count) view.Row = view.dataView.Count - 1;
+            };
         }
 
         private TransactionEvent currentEvent;

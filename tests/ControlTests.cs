@@ -12,11 +12,11 @@ namespace Tests
     /// <summary>The jobs done in the fields, grids, tree and combos as a user does them.</summary>
     public class ControlTests
     {
-        /// <summary>Presses a key as the message loop hands it on: dialog keys first, then the control's own handling.</summary>
-        private static void Press(Control control, Keys key)
+        /// <summary>Presses a key (or, with WM_CHAR, types a character) as the message loop hands it on: dialog keys first, then the control's own handling.</summary>
+        private static void Press(Control control, Keys key, int windowMessage = 0x100)
         {
             control.Focus();
-            Message message = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            Message message = Message.Create(control.Handle, windowMessage, (IntPtr)key, IntPtr.Zero);
             if (!control.PreProcessMessage(ref message))
                 typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
         }
@@ -107,11 +107,11 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("Decimal", "->>>,>>9.99", "-nnn,nnn.nn", 0)]
-        [InlineData("Integer", ">>>9", "nnnn", 0)]
-        [InlineData("Character", "x(12)", null, 12)]
-        [InlineData("Character", "xxXX", null, 4)]
-        public void AFormatMasksTheNumericEditorsOrLimitsTheCharacterBox(string dataType, string format, string mask, int maxLength)
+        [InlineData("Decimal", "->>>,>>9.99", "-nnn,nnn.nn", 0, "1234567.891", "123456.89")]
+        [InlineData("Integer", ">>>9", "nnnn", 0, "12345", "1234")]
+        [InlineData("Character", "x(12)", null, 12, null, null)]
+        [InlineData("Character", "xxXX", null, 4, null, null)]
+        public void AFormatMasksTheNumericEditorsOrLimitsTheCharacterBox(string dataType, string format, string mask, int maxLength, string typed, string kept)
         {
             using (var screen = new Screen())
             {
@@ -127,9 +127,10 @@ namespace Tests
                 EpiNumericEditor initial = dataType == "Decimal" ? panel.decInitialDecimal : panel.decInitialInteger;
                 Assert.Equal(mask, initial.MaskInput);
                 Assert.Equal(mask, panel.numIncrement.MaskInput);
-                screen.Type(initial, "1234", panel.numIncrement);
-                screen.Type(initial, "1234567", panel.numIncrement);
-                Assert.Equal(1234m, Convert.ToDecimal(screen.Attribute[dataType == "Decimal" ? "InitialDecimal" : "InitialInteger"]));
+                foreach (char key in typed) Press(initial, (Keys)key, 0x102);
+                Assert.Equal(kept, initial.Text);
+                panel.numIncrement.Focus();
+                Assert.Equal(decimal.Parse(kept), Convert.ToDecimal(screen.Attribute[dataType == "Decimal" ? "InitialDecimal" : "InitialInteger"]));
             }
         }
 
@@ -238,6 +239,38 @@ namespace Tests
                 Assert.Equal("Delete this record?", screen.Prompts.Last());
                 Assert.Equal(0, grid.RowCount);
                 Assert.Equal(1, screen.Classes.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void DeleteInTheListValueGridAsksFirstAndUndoBringsTheLastRowBack()
+        {
+            using (var screen = new Screen())
+            {
+                screen.SaveClass("SIZE", "Size");
+                screen.SaveAttribute("FIT", "ComboBox");
+                EpiDataView values = screen.Trans.EpiDataViews["DynAttrClassDtlListVal"];
+                foreach (string code in new[] { "RED", "BLUE" })
+                {
+                    screen.Click("EpiAddNewNewDynAttrClassDtlListVal");
+                    values.CurrentDataRow["Code"] = code;
+                }
+                screen.Answers.Enqueue(DialogResult.Yes);
+                Assert.True(screen.Trans.Update());
+                EpiUltraGrid grid = screen.Main.childDockPanel1.childDetailPanel1.grdDynAttrClassDtlListVal;
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                int prompts = screen.Prompts.Count;
+                screen.Answers.Enqueue(DialogResult.No);
+                Press(grid, Keys.Delete);
+                Assert.Equal(2, grid.RowCount);
+                screen.Answers.Enqueue(DialogResult.Yes);
+                Press(grid, Keys.Delete);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("RED", values.CurrentDataRow["Code"]);
+                screen.Answers.Enqueue(DialogResult.Yes);
+                screen.Click("UndoTool");
+                Assert.Equal(new[] { "Delete the selected row?", "Delete the selected row?", "Undo changes?" }, screen.Prompts.Skip(prompts).ToArray());
+                Assert.Equal(2, grid.RowCount);
             }
         }
 
