@@ -21,6 +21,13 @@ namespace Tests
                 typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
         }
 
+        /// <summary>Clicks a point of a control as the mouse does: button down, then up.</summary>
+        private static void ClickAt(Control control, int x, int y)
+        {
+            foreach (int windowMessage in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, windowMessage, (IntPtr)1, (IntPtr)(y << 16 | x)) });
+        }
+
         /// <summary>Types into the current cell of a grid as a user does, then presses a key.</summary>
         private static void TypeInCell(EpiUltraGrid grid, string text, Keys key)
         {
@@ -258,7 +265,9 @@ namespace Tests
                 screen.Answers.Enqueue(DialogResult.Yes);
                 Assert.True(screen.Trans.Update());
                 EpiUltraGrid grid = screen.Main.childDockPanel1.childDetailPanel1.grdDynAttrClassDtlListVal;
-                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Press(grid, Keys.Up);
+                ClickAt(grid, grid.RowHeadersWidth / 2, grid.GetRowDisplayRectangle(1, false).Top + 5);
+                Assert.Equal("BLUE", values.CurrentDataRow["Code"]);
                 int prompts = screen.Prompts.Count;
                 screen.Answers.Enqueue(DialogResult.No);
                 Press(grid, Keys.Delete);
