@@ -17,15 +17,20 @@ namespace Tests
         {
             control.Focus();
             Message message = Message.Create(control.Handle, windowMessage, (IntPtr)key, IntPtr.Zero);
-            if (!control.PreProcessMessage(ref message))
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
+            if (!control.PreProcessMessage(ref message)) WndProc(control, message);
         }
 
         /// <summary>Clicks a point of a control as the mouse does: button down, then up.</summary>
         private static void ClickAt(Control control, int x, int y)
         {
             foreach (int windowMessage in new[] { 0x201, 0x202 })
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, windowMessage, (IntPtr)1, (IntPtr)(y << 16 | x)) });
+                WndProc(control, Message.Create(control.Handle, windowMessage, (IntPtr)1, (IntPtr)(y << 16 | x)));
+        }
+
+        /// <summary>The control's own handling of a window message.</summary>
+        private static void WndProc(Control control, Message message)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
         }
 
         /// <summary>Types into the current cell of a grid as a user does, then presses a key.</summary>
