@@ -60,9 +60,7 @@ namespace Erp.UI.App.DynAttrClassEntry
 		public delegate void FieldFormatChangedHandler(string dataType, string dataFormat);
 		protected virtual void OnFieldFormatChanged(string dataType, string dataFormat)
 		{
-			// The guard tests AttrClassChanged, not FieldFormatChanged. If a listener subscribes
-			// only to AttrClassChanged, the call below throws a NullReferenceException.
-			if(AttrClassChanged != null)
+			if(FieldFormatChanged != null)
 			{
 				FieldFormatChanged(dataType, dataFormat);
 			}
@@ -741,8 +739,9 @@ namespace Erp.UI.App.DynAttrClassEntry
 			catch (Exception E)
 			{
 				ExceptionBox.Show(E);
+				PopStatus();
+				return false;
 			}
-			// These run even when GetNewDynAttrClass threw, and true is returned regardless.
 			OnAttrClassChanged(true);
 			dynAttrClassView.Notify(new EpiNotifyArgs(this, dynAttrClassView.dataView.Count - 1,EpiTransaction.NotifyType.AddRow));
 			PopStatus();
@@ -1079,9 +1078,10 @@ namespace Erp.UI.App.DynAttrClassEntry
 				
 				
             int row = dynAttrClassDtlView.Row;
-			string dataType = dynAttrClassDtlView.dataView[row]["FieldDataType"].ToString();
+			string dataType = row < 0 ? string.Empty : dynAttrClassDtlView.dataView[row]["FieldDataType"].ToString();
 			
-			OnFieldFormatChanged(dataType, dynAttrClassDtlView.dataView[row]["FieldFormat"].ToString());
+			if (row >= 0)
+				OnFieldFormatChanged(dataType, dynAttrClassDtlView.dataView[row]["FieldFormat"].ToString());
 			// tc must be assigned through TC before any row change or type change, or this line
 			// throws.
 			tc["EpiAddNewNewDynAttrClassDtlListVal"].SharedProps.Enabled = dataType.KeyEquals("ComboBox");
