@@ -177,13 +177,13 @@ namespace Erp.UI.App.DynAttrClassEntry
             #endregion
 
             #region UsedInPlanning
-            RuleAction raDisablePlanningKey = RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"InitialCharacter", "InitialLogical", "InitialInteger", "InitialDate", 
+            RuleAction raDisableInUse = RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"InitialCharacter", "InitialLogical", "InitialInteger", "InitialDate", 
                                                                                "InitialInteger", "MinInteger", "MaxInteger", "InitialDecimal", "MaxDate", "MaxDecimal", "MinDate", "MinDecimal", 
                                                                                 "FieldDataType", "IncrPrec", "FieldFormat"});
             // An attribute that is InUse has its type, format, precision and every initial/min/max
             // value locked, on top of whatever its data type rule disables.
-            RowRule rrDisablePlanningKey = new RowRule("InUse", RuleCondition.Equals, true, raDisablePlanningKey);
-            dynAttrClassDtlView.AddRowRule(rrDisablePlanningKey);
+            RowRule rrDisableInUse = new RowRule("InUse", RuleCondition.Equals, true, raDisableInUse);
+            dynAttrClassDtlView.AddRowRule(rrDisableInUse);
             #endregion
 
             #region Combo 
@@ -197,18 +197,18 @@ namespace Erp.UI.App.DynAttrClassEntry
 			#region InUse
             // The InUse checkbox is disabled while it is not set, so the user can only clear it,
             // never set it from this screen.
-            RowRule rrUsedInPlanning = new RowRule("InUse", RuleCondition.NotEqual, true);
-            RuleAction raUsedInPlanning = RuleAction.AddControlSettings(this, "DynAttrClassDtl.InUse", SettingStyle.Disabled);
-            rrUsedInPlanning.AddAction(raUsedInPlanning);
-            dynAttrClassDtlView.AddRowRule(rrUsedInPlanning);
+            RowRule rrInUse = new RowRule("InUse", RuleCondition.NotEqual, true);
+            RuleAction raInUse = RuleAction.AddControlSettings(this, "DynAttrClassDtl.InUse", SettingStyle.Disabled);
+            rrInUse.AddAction(raInUse);
+            dynAttrClassDtlView.AddRowRule(rrInUse);
             // The condition delegate is checked against the current row; IncrPrec stays editable
             // only for Integer and Decimal attributes.
-            RowRule iseq = new RowRule(null, new RowRuleConditionDelegate2(disableIncrement), null);
-            iseq.AddAction(RuleAction.AddControlSettings(this, "DynAttrClassDtl.IncrPrec", SettingStyle.Disabled));
-            dynAttrClassDtlView.AddRowRule(iseq);
-            RowRule wac = new RowRule(null, new RowRuleConditionDelegate2(disableWebAttrClass), null);
-            wac.AddAction(RuleAction.AddControlSettings(this, "DynAttrClass.WebAttrClass", SettingStyle.Disabled));
-            dynAttrClassView.AddRowRule(wac);
+            RowRule rrIncrPrec = new RowRule(null, new RowRuleConditionDelegate2(disableIncrement), null);
+            rrIncrPrec.AddAction(RuleAction.AddControlSettings(this, "DynAttrClassDtl.IncrPrec", SettingStyle.Disabled));
+            dynAttrClassDtlView.AddRowRule(rrIncrPrec);
+            RowRule rrWebAttrClass = new RowRule(null, new RowRuleConditionDelegate2(disableWebAttrClass), null);
+            rrWebAttrClass.AddAction(RuleAction.AddControlSettings(this, "DynAttrClass.WebAttrClass", SettingStyle.Disabled));
+            dynAttrClassView.AddRowRule(rrWebAttrClass);
             // Web attributes can be set only when their parent class is a web class; the condition
             // reads a header column from the detail view.
             RowRule epiRuleWeb = new RowRule("DynAttrClass.WebAttrClass", RuleCondition.Equals, false);
@@ -261,14 +261,14 @@ namespace Erp.UI.App.DynAttrClassEntry
 		    epiDtlVisibleRule.AddAction(RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"IsViewable", "IsFinalExpression", "CalculatorButton", "FinalExpressionUOM"}));
             dynAttrClassDtlView.AddRowRule(epiDtlVisibleRule);
             
-            RowRule episwDtlFinalExprRule = new RowRule("DynAttrClassDtl.IsFinalExpression", RuleCondition.Equals, false);		    
-		    episwDtlFinalExprRule.AddAction(RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"FinalExpressionUOM"}));
-            dynAttrClassDtlView.AddRowRule(episwDtlFinalExprRule);
+            RowRule epiDtlFinalExprRule = new RowRule("DynAttrClassDtl.IsFinalExpression", RuleCondition.Equals, false);		    
+		    epiDtlFinalExprRule.AddAction(RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"FinalExpressionUOM"}));
+            dynAttrClassDtlView.AddRowRule(epiDtlFinalExprRule);
 		    
 		    // A "uom" business type has no free format, so FieldFormat is disabled.
-		    RowRule epiIsCalcRule = new RowRule("DynAttrClassDtl.BizType", RuleCondition.Equals, "uom");		    
-		    epiIsCalcRule.AddAction(RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"FieldFormat"}));
-            dynAttrClassDtlView.AddRowRule(epiIsCalcRule);
+		    RowRule epiUomFormatRule = new RowRule("DynAttrClassDtl.BizType", RuleCondition.Equals, "uom");		    
+		    epiUomFormatRule.AddAction(RuleAction.DisableColumns(this, "DynAttrClassDtl", new string[] {"FieldFormat"}));
+            dynAttrClassDtlView.AddRowRule(epiUomFormatRule);
             #endregion
 
             #region AUOM License
@@ -1092,7 +1092,7 @@ namespace Erp.UI.App.DynAttrClassEntry
         #endregion
 
         public RootToolsCollection TC  {     
-               set { tc = (RootToolsCollection)value;}    
+               set { tc = value;}    
                get { return tc; }     
         }
 	}
