@@ -1,4 +1,4 @@
-// Stand-in for the Infragistics status bar: a WinForms StatusStrip with one label a panel.
+// Stand-in for the Infragistics status bar: a WinForms StatusStrip with one label for each panel.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
